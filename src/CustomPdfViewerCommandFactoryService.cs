@@ -16,14 +16,14 @@ namespace Allabex.DXPdf
         readonly PdfViewer control;
         private PdfControl _mPdfControl;
 
-        public CustomPdfViewerCommandFactoryService(PdfViewer control, IPdfViewerCommandFactoryService service, PdfControl rtfControl)
+        public CustomPdfViewerCommandFactoryService(PdfViewer control, IPdfViewerCommandFactoryService service, PdfControl pdfControl)
         {
             Guard.ArgumentNotNull(control, "control");
             Guard.ArgumentNotNull(service, "service");
 
             this.control = control;
             this.service = service;
-            _mPdfControl = rtfControl;
+            _mPdfControl = pdfControl;
         }
 
         #region IPdfViewerCommandFactoryService Members
